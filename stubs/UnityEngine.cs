@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only what the scripts call and what a scene is set up with.
+// A plain stand-in for the Unity engine, with only the members used here.
 using System.Collections.Generic;
 namespace UnityEngine;
 public class Object
@@ -14,14 +14,8 @@ public class Object
 public class Component : Object
 {
 	public GameObject gameObject;
-	public Transform transform
-	{
-		get { return gameObject.transform; }
-	}
-	public Renderer renderer
-	{
-		get { return (Renderer)GetComponent(typeof(Renderer)); }
-	}
+	public Transform transform => gameObject.transform;
+	public Renderer renderer => (Renderer)GetComponent(typeof(Renderer));
 	public Component GetComponent(System.Type type)
 	{
 		return gameObject.components.Find(type.IsInstanceOfType);
@@ -32,7 +26,7 @@ public class MonoBehaviour : Component
 }
 public class GameObject : Object
 {
-	public List<Component> components = new List<Component>();
+	public List<Component> components = new();
 	public Transform transform;
 	public GameObject()
 	{
@@ -40,8 +34,7 @@ public class GameObject : Object
 	}
 	public T AddComponent<T>() where T : Component, new()
 	{
-		T component = new T();
-		component.gameObject = this;
+		T component = new T { gameObject = this };
 		components.Add(component);
 		return component;
 	}
@@ -49,7 +42,7 @@ public class GameObject : Object
 public class Transform : Component
 {
 	public Vector3 position;
-	private List<Transform> children = new List<Transform>();
+	private List<Transform> children = new();
 	public Transform GetChild(int index)
 	{
 		return children[index];
@@ -80,7 +73,7 @@ public class Screen
 }
 public class Camera
 {
-	public static Camera main = new Camera();
+	public static Camera main = new();
 	public Vector3 ScreenToWorldPoint(Vector3 point)
 	{
 		return new Vector3((point.x - Screen.width / 2f) / Screen.height * point.z, (point.y - Screen.height / 2f) / Screen.height * point.z, point.z);
@@ -88,16 +81,14 @@ public class Camera
 }
 public class PlayerPrefs
 {
-	private static Dictionary<string, object> values = new Dictionary<string, object>();
+	private static Dictionary<string, object> values = new();
 	public static int GetInt(string key)
 	{
-		values.TryGetValue(key, out object value);
-		return value is int number ? number : 0;
+		return values.GetValueOrDefault(key) is int number ? number : 0;
 	}
 	public static string GetString(string key)
 	{
-		values.TryGetValue(key, out object value);
-		return value as string ?? "";
+		return values.GetValueOrDefault(key) as string ?? "";
 	}
 	public static void SetInt(string key, int value)
 	{
@@ -114,7 +105,7 @@ public class TextMesh : Component
 }
 public class Renderer : Component
 {
-	public Material material = new Material();
+	public Material material = new();
 }
 public class Material
 {
@@ -123,7 +114,7 @@ public class Material
 public struct Color
 {
 	public float r, g, b;
-	public static Color black = new Color();
+	public static Color black = new();
 	public static Color white = new Color { r = 1, g = 1, b = 1 };
 	public override string ToString()
 	{
