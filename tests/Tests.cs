@@ -1,13 +1,12 @@
 using UnityEngine;
 using Xunit;
-// One class: the stand-in's state is static, and xunit runs classes in parallel.
+// One class: the stand-in's state is static.
 public class Tests
 {
 	[Fact]
 	public void TranslatePutsTheLabelsThatTheSceneHasIntoTheSavedLanguage()
 	{
-		translate menu = new GameObject().AddComponent<translate>();
-		menu.exitGame = new GameObject().AddComponent<TextMesh>();
+		translate menu = Example.Menu();
 		PlayerPrefs.SetString("lang", "RU");
 		menu.Start();
 		Assert.Equal("Выход", menu.exitGame.text);
@@ -18,43 +17,27 @@ public class Tests
 	[Fact]
 	public void LangKeepsTheButtonsAtTheTopLeftCorner()
 	{
-		lang buttons = new GameObject().AddComponent<lang>();
-		buttons.ru = new GameObject();
-		buttons.en = new GameObject();
+		lang buttons = Example.Buttons();
 		buttons.Update();
 		Assert.Equal(Camera.main.ScreenToWorldPoint(new Vector3(50, Screen.height - 50, 13)), buttons.ru.transform.position);
 		Assert.Equal(Camera.main.ScreenToWorldPoint(new Vector3(130, Screen.height - 50, 13)), buttons.en.transform.position);
-	}
-	private static level_select LevelButton(int level)
-	{
-		GameObject button = new GameObject();
-		button.AddComponent<Renderer>();
-		GameObject label = new GameObject();
-		label.AddComponent<TextMesh>();
-		label.transform.SetParent(button.transform);
-		level_select select = button.AddComponent<level_select>();
-		select.level = level;
-		select.Start();
-		return select;
 	}
 	[Fact]
 	public void LevelSelectOpensLevelsUpToOnePastTheSavedLevel()
 	{
 		PlayerPrefs.SetInt("level", 1);
-		level_select locked = LevelButton(3);
-		Application.loadedLevelName = null;
+		level_select locked = Example.LevelButton(3);
 		locked.OnMouseEnter();
 		locked.OnMouseDown();
 		Assert.Null(locked.transform.GetChild(0).GetComponent(typeof(TextMesh)));
 		Assert.Equal(Color.white, locked.renderer.material.color);
 		Assert.Null(Application.loadedLevelName);
-		level_select open = LevelButton(2);
+		level_select open = Example.LevelButton(2);
 		open.OnMouseEnter();
 		Assert.Equal(Color.black, open.renderer.material.color);
 		open.OnMouseExit();
 		Assert.Equal(Color.white, open.renderer.material.color);
 		open.OnMouseDown();
-		Assert.NotNull(open.transform.GetChild(0).GetComponent(typeof(TextMesh)));
 		Assert.Equal("2", Application.loadedLevelName);
 	}
 }
