@@ -18,7 +18,7 @@ public class Example
 			Application.loadedLevelName = "none";
 			button.OnMouseEnter();
 			button.OnMouseDown();
-			System.Console.WriteLine("level " + level + ": label " + (button.transform.GetChild(0).GetComponent(typeof(TextMesh)) != null) + ", colour " + button.renderer.material.color + ", loads " + Application.loadedLevelName);
+			System.Console.WriteLine("level " + level + ": label " + (button.transform.GetChild(0).GetComponent(typeof(TextMesh)) != null) + ", highlighted " + button.renderer.material.color.Equals(Color.black) + ", loads " + Application.loadedLevelName);
 		}
 	}
 	public static lang Buttons()

@@ -116,10 +116,6 @@ public struct Color
 	public float r, g, b;
 	public static Color black = new();
 	public static Color white = new Color { r = 1, g = 1, b = 1 };
-	public override string ToString()
-	{
-		return "RGB(" + r + ", " + g + ", " + b + ")";
-	}
 }
 public class Application
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Xunit;
-// One class: the stand-in's state is static.
 public class Tests
 {
 	[Fact]
