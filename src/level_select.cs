@@ -40,7 +40,7 @@ public class level_select : UnityEngine.MonoBehaviour
 	{
 		if (state)
 		{
-			if (!level.Equals("back"))
+			if (!name.Equals("back"))
 			{
 				UnityEngine.Application.LoadLevel((level + ""));
 			}

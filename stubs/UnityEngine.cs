@@ -3,6 +3,7 @@ using System.Collections.Generic;
 namespace UnityEngine;
 public class Object
 {
+	public string name = "";
 	public static void Destroy(Object obj)
 	{
 		if (obj is Component component)

@@ -38,5 +38,8 @@ public class Tests
 		Assert.Equal(Color.white, open.renderer.material.color);
 		open.OnMouseDown();
 		Assert.Equal("2", Application.loadedLevelName);
+		open.name = "back";
+		open.OnMouseDown();
+		Assert.Equal("menu", Application.loadedLevelName);
 	}
 }
