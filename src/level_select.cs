@@ -2,7 +2,7 @@
 public class level_select : UnityEngine.MonoBehaviour
 {
 	public int level = 1;
-	private bool state;
+	private bool open;
 	public virtual void Start()
 	{
 		int playerLevel = UnityEngine.PlayerPrefs.GetInt("level");
@@ -12,11 +12,11 @@ public class level_select : UnityEngine.MonoBehaviour
 		}
 		else
 		{
-			state = true;
+			open = true;
 		}
 		if (level == 1)
 		{
-			state = true;
+			open = true;
 		}
 	}
 	public virtual void Update()
@@ -24,21 +24,21 @@ public class level_select : UnityEngine.MonoBehaviour
 	}
 	public virtual void OnMouseEnter()
 	{
-		if (state)
+		if (open)
 		{
 			renderer.material.color = UnityEngine.Color.black;
 		}
 	}
 	public virtual void OnMouseExit()
 	{
-		if (state)
+		if (open)
 		{
 			renderer.material.color = UnityEngine.Color.white;
 		}
 	}
 	public virtual void OnMouseDown()
 	{
-		if (state)
+		if (open)
 		{
 			if (!name.Equals("back"))
 			{
