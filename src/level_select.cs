@@ -42,7 +42,7 @@ public class level_select : UnityEngine.MonoBehaviour
 		{
 			if (!name.Equals("back"))
 			{
-				UnityEngine.Application.LoadLevel((level + ""));
+				UnityEngine.Application.LoadLevel(level.ToString());
 			}
 			else
 			{
