@@ -1,4 +1,3 @@
-[System.Serializable]
 public class lang : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.GameObject ru;

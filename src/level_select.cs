@@ -1,4 +1,3 @@
-[System.Serializable]
 public class level_select : UnityEngine.MonoBehaviour
 {
 	public int level = 1;

@@ -1,4 +1,3 @@
-[System.Serializable]
 public class translate : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.TextMesh acceleration;
